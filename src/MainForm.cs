@@ -577,7 +577,7 @@ namespace WindowsFormsApplication9
 
         private static bool NoEmailNoData = true;
 
-        private static List<int> WrongRegex = new List<int>();
+        private static List<int> WrongRegex = Person.WrongRegex;
 
 
         // expporting 

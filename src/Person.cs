@@ -41,11 +41,10 @@ namespace WindowsFormsApplication9
             this.DataBlock = DataBlock;                     
         }
         /// <summary>
-        /// Static, so indexes of patterns that threw are kept for every Person and every later
-        /// call; it stores list positions, not patterns, so a reordered list skips the wrong
-        /// entries.
+        /// Static, so indexes of patterns that threw are kept for every Person until MainForm's
+        /// next search clears this list; it stores list positions, not patterns.
         /// </summary>
-        static List<int> WrongRegex = new List<int>();
+        internal static List<int> WrongRegex = new List<int>();
         public PersonData getEmailPersonFromBlock()
         {
             List<string> OutPutData=new List<string>();
@@ -83,7 +82,7 @@ namespace WindowsFormsApplication9
         }
         public PersonData GetPersonPostalCodeFromBlocK()
         {
-            MatchCollection mc = Regex.Matches(DataBlock, RegexExpressionCollection.PostalCode);
+            MatchCollection mc = Regex.Matches(DataBlock, RegexExpressionCollection.PostalCode, RegexOptions.Multiline);
             string PostalCode = "";
             if (mc.Count > 0)
                 PostalCode = mc[0].Value.ToString();
@@ -257,17 +256,15 @@ namespace WindowsFormsApplication9
         }
         public PersonData GetPersonBusiness_State()
         {
-            // "\b" in these ordinary strings is a backspace character, not a word boundary, so
-            // only "Phd" can match on ordinary text and the other titles never match.
-            bool IsDoctor = Regex.Matches(DataBlock, "Dr.\b|Phd", RegexOptions.IgnoreCase).Count > 0;
-            bool IsProfessor = Regex.Matches(DataBlock, "prof.\b", RegexOptions.IgnoreCase).Count > 0;
-            bool IsManager = Regex.Matches(DataBlock, "manager\b", RegexOptions.IgnoreCase).Count > 0;
-            bool IsHeadMaster = Regex.Matches(DataBlock, "headmaster\b", RegexOptions.IgnoreCase).Count > 0;
+            bool IsDoctor = Regex.Matches(DataBlock, @"Dr.\b|Phd", RegexOptions.IgnoreCase).Count > 0;
+            bool IsProfessor = Regex.Matches(DataBlock, @"prof.\b", RegexOptions.IgnoreCase).Count > 0;
+            bool IsManager = Regex.Matches(DataBlock, @"manager\b", RegexOptions.IgnoreCase).Count > 0;
+            bool IsHeadMaster = Regex.Matches(DataBlock, @"headmaster\b", RegexOptions.IgnoreCase).Count > 0;
             bool IsKiller = Regex.Matches(DataBlock, @"serial\bkiller\b|Killer", RegexOptions.IgnoreCase).Count > 0;
             if (IsDoctor == true) return new PersonData(DataType.Business_State, "Doctor"); ;
             if (IsProfessor == true) return new PersonData(DataType.Business_State, "Professor");
             if (IsManager == true) return new PersonData(DataType.Business_State, "Manager");
-            if (IsDoctor == true) return new PersonData(DataType.Business_State, "Doctor");
+            if (IsHeadMaster == true) return new PersonData(DataType.Business_State, "Headmaster");
             if (IsKiller == true) return new PersonData(DataType.Business_State, "Killer Don't Add Him °O° " );
             return new PersonData(DataType.Business_State, "");
         }
@@ -306,7 +303,7 @@ namespace WindowsFormsApplication9
             List<PersonData> Result = new List<PersonData>();
             for (int i = 0; i < AdditionalRegex.Count; i++)
             {
-                // A pattern that failed once is skipped on every later call.
+                // A pattern that failed once is skipped until the next search clears the list.
                 if (WrongRegex.Contains(i)) continue;
                 try
                 {

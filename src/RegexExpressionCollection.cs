@@ -68,8 +68,6 @@ namespace WindowsFormsApplication9
         {
             get
             {
-                // Several patterns here end with a comma inside the closing quote, so they only
-                // match names that end in a comma.
                 string[] Returnstr = { "^[ADFGIM][^r]*([bg]e[lr]|il|wn)$", 
 "^.*[aeiy]$", 
 "^All?[iy]((ss?)|z)on$", 
@@ -86,9 +84,9 @@ namespace WindowsFormsApplication9
 "^[^EK].*[grsz]h?an(ces)?$", 
 "^[^P]*([Hh]e|[Ee][lt])[^s]*[ey].*[^t]$",
  "^[DP][eo]?[lr].*se$", 
-"^K[^v]*i.*[mns]$,", 
-"^[ACGK].*[deinx][^aor]s$,", 
-"^[^AGW][iu][gl].*[drt]$,", 
+"^K[^v]*i.*[mns]$",
+"^[ACGK].*[deinx][^aor]s$",
+"^[^AGW][iu][gl].*[drt]$",
 "^[EGILP][^eu]*i[ds]$", 
 "^[BHL].*i.*[rtxz]$", 
 "^[^GKSW].*(th|lv)(e[rt])?$", 							};
@@ -103,14 +101,15 @@ namespace WindowsFormsApplication9
         }
         public static string PostalCode
         {
-            // Anchored with ^ and $ and used without Multiline, so it matches only when the whole
-            // block is a five-digit or ZIP+4 code, such as 12345 or 12345-6789.
+            // Anchored with ^ and $ and used with Multiline, so it matches a line that is only a
+            // five-digit or ZIP+4 code, such as 12345 or 12345-6789.
             get { return @"^\d{5}$|^\d{5}-\d{4}$"; }
         }
         public static string BirthDate
         {
-            // Holds the same text as Fax, so the birthday column receives the fax line.
-            get { return @"Fax:\s[+]*([\d+[-]*)+"; }
+            // The date after a birth label on the same line, such as "Birthday: 12/05/1980" or
+            // "Born: 1980-05-12".
+            get { return @"(?<=(Birth\s?(day|date)|Born)[ \t]*:?[ \t]*)\d{1,4}[-/.]\d{1,2}[-/.]\d{1,4}"; }
         }
         public static string WebPage
         {
