@@ -23,8 +23,8 @@ namespace WindowsFormsApplication9
             {
                 var rows = form.Search(TwoPeople).Rows;
                 Assert.Equal(2, rows.Count);
-                Assert.Equal(new object[] { "roy.smith@example.com", "roy", "smith", "Tel: 555-0100", "", "male", "Roy Smith roy.smith@example.com Tel: 555-0100" },
-                    Cells(rows[0], "E-mail Address", "First Name", "Last Name", "Home Phone", "Business Fax", "Gender", "Notes"));
+                Assert.Equal(new object[] { "roy.smith@example.com", "roy", "roy", "smith", "Tel: 555-0100", "", "male", "Roy Smith roy.smith@example.com Tel: 555-0100" },
+                    Cells(rows[0], "E-mail Address", "E-mail Display Name", "First Name", "Last Name", "Home Phone", "Business Fax", "Gender", "Notes"));
                 Assert.Equal(new object[] { "mary.jones@example.org", "mary", "jones", "", "Fax: 555-0199", "Female" },
                     Cells(rows[1], "E-mail Address", "First Name", "Last Name", "Home Phone", "Business Fax", "Gender"));
             }
