@@ -50,16 +50,18 @@ namespace WindowsFormsApplication9.RegexDatabaseDataSetTableAdapters
         internal static readonly string FileName = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RegexDatabase.sqlite");
 
         private const string Schema =
-            "CREATE TABLE IF NOT EXISTS RegexGroupsTable (id INTEGER PRIMARY KEY, groupname TEXT NOT NULL);" +
-            "CREATE TABLE IF NOT EXISTS RegexExpressionsTable (id INTEGER PRIMARY KEY AUTOINCREMENT, GroupID INTEGER NOT NULL, RegexExp TEXT NOT NULL);";
+            "CREATE TABLE RegexGroupsTable (id INTEGER PRIMARY KEY, groupname TEXT NOT NULL);" +
+            "CREATE TABLE RegexExpressionsTable (id INTEGER PRIMARY KEY AUTOINCREMENT, GroupID INTEGER NOT NULL, RegexExp TEXT NOT NULL);";
 
         internal static T Run<T>(Func<SqliteCommand, T> run, string sql, params object[] values)
         {
+            bool isNew = !System.IO.File.Exists(FileName);
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + FileName + ";Version=3"))
             {
                 connection.Open();
-                using (SqliteCommand create = new SqliteCommand(Schema, connection))
-                    create.ExecuteNonQuery();
+                if (isNew)
+                    using (SqliteCommand create = new SqliteCommand(Schema, connection))
+                        create.ExecuteNonQuery();
                 using (SqliteCommand command = new SqliteCommand(sql, connection))
                 {
                     for (int i = 0; i < values.Length; i++)
