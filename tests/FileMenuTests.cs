@@ -61,13 +61,13 @@ namespace WindowsFormsApplication9
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
             using (MainForm form = Ui.Open())
             {
-                form.Search("Roy Smith\nroy.smith@example.com\nTel: 555-0100\n\nMary Jones\nmary.jones@example.org\nFax: 555-0199");
+                form.Press("buttonSearch");
                 ChooseFile(form, "saveYahooEmailBookToolStripMenuItem", path);
             }
             string[] lines = File.ReadAllLines(path);
             Assert.Equal(string.Join(",", PersonData.DataColumns) + ",", lines[0]);
-            Assert.Equal(2, lines.Count(l => l.Contains("@example.")));
-            Assert.Contains(",roy,,smith,", lines[1]);
+            Assert.Equal(3, lines.Count(l => l.Contains("@example.")));
+            Assert.Contains(",john,,smith,", lines[1]);
         }
     }
 }
