@@ -655,16 +655,16 @@ namespace WindowsFormsApplication9
                 }
                 if (AddradioButton.Checked)
                 {
-                    // The matches are collected once from the original text before any replacement
-                    // is made.
+                    // The matches are collected once from the original text, and walked from the last
+                    // to the first so that each is changed once, at its own Index.
                     MatchCollection Matchedtexts = Regex.Matches(MixedEmailSRichtextBox.Text, RegexMixedExecutetextBox.Text);
-                    for (int i = 0; i < Matchedtexts.Count; i++)
+                    for (int i = Matchedtexts.Count - 1; i >= 0; i--)
                     {
                         string TEMP = "";
                         if (BeforeradioButton.Checked) TEMP = TexttextBox.Text + Matchedtexts[i].Value.ToString();
                         if (AfterradioButton.Checked) TEMP = Matchedtexts[i].Value.ToString() + TexttextBox.Text;
                         if (BeforeradioButton.Checked || AfterradioButton.Checked)
-                            MixedEmailSRichtextBox.Text = Regex.Replace(MixedEmailSRichtextBox.Text, Matchedtexts[i].Value.ToString(), TEMP);
+                            MixedEmailSRichtextBox.Text = MixedEmailSRichtextBox.Text.Remove(Matchedtexts[i].Index, Matchedtexts[i].Length).Insert(Matchedtexts[i].Index, TEMP);
                         else MessageBox.Show("please select if the addition text will be before or after");
                     }
                     return;

@@ -8,7 +8,7 @@ namespace WindowsFormsApplication9
         static string Execute(MainForm form, string operation, string position, string text)
         {
             RichTextBox mixed = form.Find<RichTextBox>("MixedEmailSRichtextBox");
-            mixed.Text = "a 1 b 22";
+            mixed.Text = "a 1 b 22 c 1";
             form.Find<RadioButton>(operation).Checked = true;
             if (position != null) form.Find<RadioButton>(position).Checked = true;
             form.Find<TextBox>("RegexMixedExecutetextBox").Text = @"\d+";
@@ -22,10 +22,10 @@ namespace WindowsFormsApplication9
         {
             using (MainForm form = Ui.Open())
             {
-                Assert.Equal("a  b ", Execute(form, "RemoveradioButton", null, ""));
-                Assert.Equal("a # b #", Execute(form, "ReplaceradioButton", null, "#"));
-                Assert.Equal("a <1 b <22", Execute(form, "AddradioButton", "BeforeradioButton", "<"));
-                Assert.Equal("a 1> b 22>", Execute(form, "AddradioButton", "AfterradioButton", ">"));
+                Assert.Equal("a  b  c ", Execute(form, "RemoveradioButton", null, ""));
+                Assert.Equal("a # b # c #", Execute(form, "ReplaceradioButton", null, "#"));
+                Assert.Equal("a <1 b <22 c <1", Execute(form, "AddradioButton", "BeforeradioButton", "<"));
+                Assert.Equal("a 1> b 22> c 1>", Execute(form, "AddradioButton", "AfterradioButton", ">"));
             }
         }
     }
