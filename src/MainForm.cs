@@ -241,8 +241,8 @@ namespace WindowsFormsApplication9
                 {
                     sw.WriteLine(strRows.ToString());
                 }
+                MessageBox.Show("CSV file saved.");
             }
-            MessageBox.Show("CSV file saved.");
         }
 
 
@@ -345,9 +345,9 @@ namespace WindowsFormsApplication9
                     if (headerName == "Email Address") headerName = "E-mail Address";
                     if (headerName == "Email Display Name") headerName = "E-mail Display Name";
                     // Several values for the same column are joined onto the existing cell text
-                    // with no separator between them. For example, "555" then "777" gives
-                    // "555777".
+                    // with a ";" between them. For example, "555" then "777" gives "555;777".
                     String tempAtributeofPerson =CSVNewRow[headerName].ToString();
+                    if (tempAtributeofPerson != "" && pa[j].Data != "") tempAtributeofPerson += ";";
                     CSVNewRow[headerName] = tempAtributeofPerson +CleanString(pa[j].Data.ToString());  // appending keeps duplicated data of the same column 
                 }
                 // A person whose GetPersonFromBlock returns no items gets no row. A person whose

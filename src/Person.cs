@@ -59,16 +59,17 @@ namespace WindowsFormsApplication9
         }
         public PersonData Gender()
         {
-            // Throws when no name part passes DataIsName, because the list is empty.
-            string Name=GetPersonNameFromBlock()[0].Data;
+            // When no name part passes DataIsName the name is empty, so only the keywords decide.
+            List<PersonData> Names = GetPersonNameFromBlock();
+            string Name = Names.Count > 0 ? Names[0].Data : "";
             return Gender(Name);
         }
         public PersonData Gender(string Name)
         {
-            // Keyword checks are case-sensitive and unanchored, so "he" also matches inside words
-            // such as "the"; they only count after both name lists fail.
-            bool isMale=Regex.Matches(DataBlock, "male|sir|mister|father|man|he|his\\s ").Count > 0;
-            bool isFemale = Regex.Matches(DataBlock, "female|madam|Mademoiselle|miss|mother|women|teacher|she|her\\s").Count > 0;
+            // Keyword checks are case-sensitive and match whole words only, so "he" is not found
+            // inside "the"; they only count after both name lists fail.
+            bool isMale=Regex.Matches(DataBlock, "\\b(male|sir|mister|father|man|he|his)\\b").Count > 0;
+            bool isFemale = Regex.Matches(DataBlock, "\\b(female|madam|Mademoiselle|miss|mother|women|teacher|she|her)\\b").Count > 0;
             bool IsaMale = IsMale(Name);
             // The name lists come before the keyword checks and male before female, so a name that
             // matches both lists is reported as male.
@@ -103,9 +104,9 @@ namespace WindowsFormsApplication9
             // produced.
             if (Regex.IsMatch(FoundEmail.Data.ToString(), RegexExpressionCollection.Email) == false && EmailIsMainData==true) return new List<PersonData>();
 
+            // A block without an address still gets its name from a name line or its first line.
             List<PersonData> PersonNames = new List<PersonData>();
-            if (FoundEmail.Data !="")
-                PersonNames = GetPersonNameFromBlock(FoundEmail.Data.ToString());
+            PersonNames = GetPersonNameFromBlock(FoundEmail.Data.ToString());
             PersonData PhonePerson = GetPhonePersonFormBlock();
             PersonData BirthDate = GetPhonePersonBirthDate();
             PersonData Email_Display_Name = new PersonData();
@@ -116,8 +117,6 @@ namespace WindowsFormsApplication9
             if (PersonNames.Count > 0)Gender=this.Gender(PersonNames[0].Data);
             PersonData Notes = new PersonData(DataType.Notes, this.DataBlock);
             PersonData WebPage = GetPersonWebPageFromBlock();
-            // Throws ArgumentOutOfRangeException when the block has no match for BussinessPhone,
-            // which ends the whole extraction.
             PersonData BusinessPhone = GetPersonBussinessPhone();
             PersonData Language = GetPersonLanguage();
             PersonData Business_Fax = getPersonBusinessFax();
@@ -138,9 +137,9 @@ namespace WindowsFormsApplication9
         }
         private string[] StringSplittededBySpace(string Data)
         {
-            // The lazy +? takes one separator at a time, so two spaces in a row produce an empty
-            // part; the | inside the class also counts as a separator.
-            string[] str = Regex.Split(Data, @"[\s|\.|\,|\-]+?");
+            // A run of separators counts as one, so two spaces in a row produce no empty part; the
+            // | inside the class also counts as a separator.
+            string[] str = Regex.Split(Data, @"[\s|\.|\,|\-]+");
             return str;
         }
         public List<PersonData> GetPersonNameFromBlock()
@@ -235,9 +234,8 @@ namespace WindowsFormsApplication9
             {
                 for (int i = 0; i < mc.Count; i++)
                 {
-                    // Every fax match is joined with no separator, so two fax lines become one
-                    // run-together string.
-                    PlButNum += mc[i];
+                    // Every fax match is joined with a ";" between them, so two fax lines stay apart.
+                    PlButNum += (i > 0 ? ";" : "") + mc[i];
                 }
                 return new PersonData(DataType.Business_Fax, PlButNum);
             }
@@ -282,7 +280,9 @@ namespace WindowsFormsApplication9
         }
         public PersonData GetPersonBussinessPhone()
         {
-            return new PersonData(DataType.Business_Phone, Regex.Matches(DataBlock, RegexExpressionCollection.BussinessPhone)[0].ToString());
+            MatchCollection mc = Regex.Matches(DataBlock, RegexExpressionCollection.BussinessPhone, RegexOptions.Multiline);
+            if (mc.Count <= 0) return new PersonData(DataType.Business_Phone, "");
+            return new PersonData(DataType.Business_Phone, mc[0].ToString());
         }
         public PersonData GetPhonePersonFormBlock()
         {
@@ -321,7 +321,7 @@ namespace WindowsFormsApplication9
                     string Data = "";
                     for (int j = 0; j < NumberOfResults; j++)
                     {
-                        Data += mc[j].Value.ToString();
+                        Data += (j > 0 ? ";" : "") + mc[j].Value.ToString();
                     }
                     string str = AdditionalRegex[i].RgNam;
                     Result.Add(new PersonData(str, Data));

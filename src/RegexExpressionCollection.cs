@@ -121,7 +121,8 @@ namespace WindowsFormsApplication9
         }
         public static string BussinessPhone
         {
-            get { return @"work||company||unversity||bussiness[\w]{0,10}[\b]*[:]*[\b]*[.]*^(\(?\+?[0-9]*\)?)?[0-9_\- \(\)]*$"; }
+            // Used with Multiline: a line ending in a number after one of the keywords.
+            get { return @"(work|company|unversity|bussiness)[\w]{0,10}[\b]*[:]*[\b]*[.]*(\(?\+?[0-9]*\)?)?[0-9_\- \(\)]*$"; }
         }
         public static string FirstLine
         {
@@ -131,7 +132,7 @@ namespace WindowsFormsApplication9
         }
         public static string EmailFirstPart
         {
-            get { return @"[.]+\@"; }
+            get { return @"[^@\s]+\@"; }
         }
         public static string CleanStringForExcel
         {

@@ -37,9 +37,24 @@ namespace WindowsFormsApplication9
         }
 
         [Fact]
-        public void NameMatchedByAFemalePatternEndingInDollarIsFemale()
+        public void GenderFromNameListsThenWholeKeywords()
         {
             Assert.Equal("Female", new Person("Kim").Gender("Kim").Data);
+            Assert.Equal("Female", new Person("She is a female teacher").Gender("Xq").Data);
+            Assert.Equal("UnKnown", new Person("Where is the other one").Gender("Xq").Data);
+        }
+
+        [Fact]
+        public void BusinessPhoneIsAKeywordLineEndingInANumberAndEmptyWithoutOne()
+        {
+            Assert.Equal("work: 555-0100", new Person("Roy Smith\nwork: 555-0100\nroy.smith@example.com").GetPersonBussinessPhone().Data);
+            Assert.Equal("", new Person("Roy Smith\nTel: 555-0100").GetPersonBussinessPhone().Data);
+        }
+
+        [Fact]
+        public void TwoFaxLinesStayApart()
+        {
+            Assert.Equal("Fax: 555-0198;Fax: 555-0199", new Person("Roy Smith\nFax: 555-0198\nFax: 555-0199").getPersonBusinessFax().Data);
         }
 
         [Fact]

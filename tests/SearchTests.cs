@@ -35,12 +35,14 @@ namespace WindowsFormsApplication9
         {
             using (MainForm form = Ui.Open())
             {
-                const string text = "Roy Smith\nroy.smith@example.com\n\nA block that holds no address at all";
+                const string text = "Roy Smith\nroy.smith@example.com\n\nMary Jones.\nShe holds no address at all";
                 CheckBox erase = form.Find<CheckBox>("NoEmailscheckBox");
                 erase.Checked = true;
                 Assert.Equal(1, form.Search(text).Rows.Count);
                 erase.Checked = false;
-                Assert.Equal(2, form.Search(text).Rows.Count);
+                var rows = form.Search(text).Rows;
+                Assert.Equal(2, rows.Count);
+                Assert.Equal(new object[] { "Mary", "Jones", "Mary", "Female" }, Cells(rows[1], "First Name", "Last Name", "E-mail Display Name", "Gender"));
             }
         }
 
@@ -73,7 +75,7 @@ namespace WindowsFormsApplication9
                 form.Target(4, null, "1");
                 form.Target(5, "User 4", "1");
                 DataRow row = form.Search("Roy Smith\nroy.smith@example.com\nTel: 555-0100").Rows[0];
-                Assert.Equal(new object[] { "5", "55", "5550100", "Tel: 555-0100555-0100", DBNull.Value }, Cells(row, "User 1", "User 2", "User 3", "Home Phone", "User 4"));
+                Assert.Equal(new object[] { "5", "5;5", "5;5;5;0;1;0;0", "Tel: 555-0100;555-0100", DBNull.Value }, Cells(row, "User 1", "User 2", "User 3", "Home Phone", "User 4"));
             }
         }
     }
