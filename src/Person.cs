@@ -105,8 +105,7 @@ namespace WindowsFormsApplication9
             if (Regex.IsMatch(FoundEmail.Data.ToString(), RegexExpressionCollection.Email) == false && EmailIsMainData==true) return new List<PersonData>();
 
             // A block without an address still gets its name from a name line or its first line.
-            List<PersonData> PersonNames = new List<PersonData>();
-            PersonNames = GetPersonNameFromBlock(FoundEmail.Data.ToString());
+            List<PersonData> PersonNames = GetPersonNameFromBlock(FoundEmail.Data.ToString());
             PersonData PhonePerson = GetPhonePersonFormBlock();
             PersonData BirthDate = GetPhonePersonBirthDate();
             PersonData Email_Display_Name = new PersonData();
