@@ -68,25 +68,25 @@ namespace WindowsFormsApplication9
         {
             // Keyword checks are case-sensitive and match whole words only, so "he" is not found
             // inside "the"; they only count after both name lists fail.
-            bool isMale=Regex.Matches(DataBlock, "\\b(male|sir|mister|father|man|he|his)\\b").Count > 0;
-            bool isFemale = Regex.Matches(DataBlock, "\\b(female|madam|Mademoiselle|miss|mother|women|teacher|she|her)\\b").Count > 0;
-            bool IsaMale = IsMale(Name);
+            bool HasMaleKeyword=Regex.Matches(DataBlock, "\\b(male|sir|mister|father|man|he|his)\\b").Count > 0;
+            bool HasFemaleKeyword = Regex.Matches(DataBlock, "\\b(female|madam|Mademoiselle|miss|mother|women|teacher|she|her)\\b").Count > 0;
+            bool NameIsMale = IsMale(Name);
             // The name lists come before the keyword checks and male before female, so a name that
             // matches both lists is reported as male.
-            if (IsaMale == true) return new PersonData(DataType.Gender, "male");
-            bool IsaFemale = IsFemale(Name);
-            if (IsaFemale == true) return new PersonData(DataType.Gender, "Female");
-            if(isMale==true) return new PersonData(DataType.Gender, "male");
-            if (isFemale == true) return new PersonData(DataType.Gender, "Female");
+            if (NameIsMale == true) return new PersonData(DataType.Gender, "male");
+            bool NameIsFemale = IsFemale(Name);
+            if (NameIsFemale == true) return new PersonData(DataType.Gender, "Female");
+            if(HasMaleKeyword==true) return new PersonData(DataType.Gender, "male");
+            if (HasFemaleKeyword == true) return new PersonData(DataType.Gender, "Female");
             
             return new PersonData(DataType.Gender, "UnKnown");
         }
-        public PersonData GetPersonPostalCodeFromBlocK()
+        public PersonData GetPersonPostalCodeFromBlock()
         {
             MatchCollection mc = Regex.Matches(DataBlock, RegexExpressionCollection.PostalCode, RegexOptions.Multiline);
             string PostalCode = "";
             if (mc.Count > 0)
-                PostalCode = mc[0].Value.ToString();
+                PostalCode = mc[0].Value;
             return new PersonData(DataType.Home_Postal_Code, PostalCode);
         }
         public List<PersonData> GetPersonFromBlock(bool EmailIsMainData)
@@ -102,16 +102,16 @@ namespace WindowsFormsApplication9
             PersonData FoundEmail = getEmailPersonFromBlock();
             // With EmailIsMainData a block without an address yields an empty list, so no row is
             // produced.
-            if (Regex.IsMatch(FoundEmail.Data.ToString(), RegexExpressionCollection.Email) == false && EmailIsMainData==true) return new List<PersonData>();
+            if (Regex.IsMatch(FoundEmail.Data, RegexExpressionCollection.Email) == false && EmailIsMainData==true) return new List<PersonData>();
 
             // A block without an address still gets its name from a name line or its first line.
-            List<PersonData> PersonNames = GetPersonNameFromBlock(FoundEmail.Data.ToString());
-            PersonData PhonePerson = GetPhonePersonFormBlock();
-            PersonData BirthDate = GetPhonePersonBirthDate();
+            List<PersonData> PersonNames = GetPersonNameFromBlock(FoundEmail.Data);
+            PersonData PhonePerson = GetPhonePersonFromBlock();
+            PersonData BirthDate = GetPersonBirthDate();
             PersonData Email_Display_Name = new PersonData();
             if (PersonNames.Count > 0)
                 Email_Display_Name = new PersonData(DataType.Email_Display_Name, PersonNames[0].Data);
-            PersonData PostalCode = GetPersonPostalCodeFromBlocK();
+            PersonData PostalCode = GetPersonPostalCodeFromBlock();
             PersonData Gender = new PersonData();
             if (PersonNames.Count > 0)Gender=this.Gender(PersonNames[0].Data);
             PersonData Notes = new PersonData(DataType.Notes, this.DataBlock);
@@ -134,12 +134,11 @@ namespace WindowsFormsApplication9
             Result.AddRange(NewData);
             return Result;
         }
-        private string[] StringSplittededBySpace(string Data)
+        private string[] SplitIntoWords(string Data)
         {
             // A run of separators counts as one, so two spaces in a row produce no empty part; the
             // | inside the class also counts as a separator.
-            string[] str = Regex.Split(Data, @"[\s|\.|\,|\-]+");
-            return str;
+            return Regex.Split(Data, @"[\s|\.|\,|\-]+");
         }
         public List<PersonData> GetPersonNameFromBlock()
         {
@@ -150,33 +149,33 @@ namespace WindowsFormsApplication9
         {
             // An explicit "name" line wins; otherwise the part before @ of the address is used,
             // and only if that is empty the text before the first dotted line end.
-            string str1 = Regex.Match(this.DataBlock.ToLower(), RegexExpressionCollection.name, RegexOptions.Singleline).ToString();
-            if(str1=="")
+            string NameText = Regex.Match(this.DataBlock.ToLower(), RegexExpressionCollection.name, RegexOptions.Singleline).ToString();
+            if(NameText=="")
             {
-            str1 = Regex.Split(Email, @"@", RegexOptions.Singleline)[0];
-            if (str1 == "")
-                str1 = Regex.Split(this.DataBlock, RegexExpressionCollection.FirstLine, RegexOptions.Singleline)[0];
+            NameText = Regex.Split(Email, @"@", RegexOptions.Singleline)[0];
+            if (NameText == "")
+                NameText = Regex.Split(this.DataBlock, RegexExpressionCollection.FirstLine, RegexOptions.Singleline)[0];
             }
-            string[] str = StringSplittededBySpace(str1);
+            string[] NameParts = SplitIntoWords(NameText);
             string FirstName = "";
             string MiddleName = "";
             string LastName = "";
             // Two parts give first and last name; three or more give first, middle and last, and
             // anything past the third part is dropped.
-            if (str.Length > 1)
+            if (NameParts.Length > 1)
             {
-                FirstName = str[0];
-                LastName = str[1];
+                FirstName = NameParts[0];
+                LastName = NameParts[1];
             }
             else
             {
-                FirstName = str[0];
+                FirstName = NameParts[0];
             }
-            if (str.Length > 2)
+            if (NameParts.Length > 2)
             {
-                FirstName = str[0];
-                MiddleName = str[1];
-                LastName = str[2];
+                FirstName = NameParts[0];
+                MiddleName = NameParts[1];
+                LastName = NameParts[2];
             }
             List<PersonData> FoundedNames = new List<PersonData>();
             if (DataIsName(FirstName) == true)
@@ -219,24 +218,24 @@ namespace WindowsFormsApplication9
         public PersonData GetPersonWebPageFromBlock()
         {
             MatchCollection mc = Regex.Matches(DataBlock, RegexExpressionCollection.WebPage);
-            string PostalCode = "";
+            string WebPage = "";
             if (mc.Count > 0)
-                PostalCode = mc[0].Value.ToString();
-            return new PersonData(DataType.Web_Page, PostalCode);
+                WebPage = mc[0].Value;
+            return new PersonData(DataType.Web_Page, WebPage);
         }
         public PersonData getPersonBusinessFax()
         {
             MatchCollection mc = Regex.Matches(DataBlock, RegexExpressionCollection.Fax);
-            string PlButNum = "";
+            string Faxes = "";
             
             if (mc.Count > 0)
             {
                 for (int i = 0; i < mc.Count; i++)
                 {
                     // Every fax match is joined with a ";" between them, so two fax lines stay apart.
-                    PlButNum += (i > 0 ? ";" : "") + mc[i];
+                    Faxes += (i > 0 ? ";" : "") + mc[i];
                 }
-                return new PersonData(DataType.Business_Fax, PlButNum);
+                return new PersonData(DataType.Business_Fax, Faxes);
             }
             else
                 return new PersonData(DataType.Business_Fax, "");
@@ -247,7 +246,7 @@ namespace WindowsFormsApplication9
             MatchCollection mc = Regex.Matches(DataBlock, RegexExpressionCollection.Department);
             
             if (mc.Count > 0)
-                return new PersonData(DataType.Department, mc[0].Value.ToString());
+                return new PersonData(DataType.Department, mc[0].Value);
             else
                 return new PersonData(DataType.Department, "");
         }
@@ -258,7 +257,7 @@ namespace WindowsFormsApplication9
             bool IsManager = Regex.Matches(DataBlock, @"manager\b", RegexOptions.IgnoreCase).Count > 0;
             bool IsHeadMaster = Regex.Matches(DataBlock, @"headmaster\b", RegexOptions.IgnoreCase).Count > 0;
             bool IsKiller = Regex.Matches(DataBlock, @"serial\bkiller\b|Killer", RegexOptions.IgnoreCase).Count > 0;
-            if (IsDoctor == true) return new PersonData(DataType.Business_State, "Doctor"); ;
+            if (IsDoctor == true) return new PersonData(DataType.Business_State, "Doctor");
             if (IsProfessor == true) return new PersonData(DataType.Business_State, "Professor");
             if (IsManager == true) return new PersonData(DataType.Business_State, "Manager");
             if (IsHeadMaster == true) return new PersonData(DataType.Business_State, "Headmaster");
@@ -269,8 +268,8 @@ namespace WindowsFormsApplication9
         {
             // Any block holding one word character is labelled English; only a block without any
             // letter or digit is Unknown.
-            bool Heplang = Regex.Matches(DataBlock, @"\w").Count > 0;
-            if (Heplang == true)
+            bool HasWordCharacter = Regex.Matches(DataBlock, @"\w").Count > 0;
+            if (HasWordCharacter == true)
             {
                 return new PersonData(DataType.Language, "English");
             }
@@ -283,14 +282,13 @@ namespace WindowsFormsApplication9
             if (mc.Count <= 0) return new PersonData(DataType.Business_Phone, "");
             return new PersonData(DataType.Business_Phone, mc[0].ToString());
         }
-        public PersonData GetPhonePersonFormBlock()
+        public PersonData GetPhonePersonFromBlock()
         {
-            string PlButNum = "";
             MatchCollection mc = Regex.Matches(DataBlock, RegexExpressionCollection.Phone);
             if (mc.Count <= 0) return new PersonData(DataType.Home_Phone, "");
             return new PersonData(DataType.Home_Phone, mc[0].ToString());
         }
-        public PersonData GetPhonePersonBirthDate()
+        public PersonData GetPersonBirthDate()
         {
             MatchCollection mc = Regex.Matches(DataBlock, RegexExpressionCollection.BirthDate);
             if (mc.Count <= 0) 
@@ -307,7 +305,7 @@ namespace WindowsFormsApplication9
                 try
                 {
 
-                    MatchCollection mc = Regex.Matches(DataBlock, AdditionalRegex[i].RgExp.ToString());
+                    MatchCollection mc = Regex.Matches(DataBlock, AdditionalRegex[i].RgExp);
                     int NumberOfResults = 0;
                     if (AdditionalRegex[i].NumOfResults == 0)
                     {
@@ -320,10 +318,9 @@ namespace WindowsFormsApplication9
                     string Data = "";
                     for (int j = 0; j < NumberOfResults; j++)
                     {
-                        Data += (j > 0 ? ";" : "") + mc[j].Value.ToString();
+                        Data += (j > 0 ? ";" : "") + mc[j].Value;
                     }
-                    string str = AdditionalRegex[i].RgNam;
-                    Result.Add(new PersonData(str, Data));
+                    Result.Add(new PersonData(AdditionalRegex[i].RgNam, Data));
                 }
                 catch (Exception e)
                 {

@@ -21,9 +21,9 @@ namespace WindowsFormsApplication9
         [Fact]
         public void BirthdayIsTheDateAfterABirthLabelAndNeverTheFaxLine()
         {
-            Assert.Equal("12/05/1980", new Person("Roy Smith\nBirthday: 12/05/1980\nFax: 555-0199").GetPhonePersonBirthDate().Data);
-            Assert.Equal("1980-05-12", new Person("Roy Smith\nBorn: 1980-05-12").GetPhonePersonBirthDate().Data);
-            Assert.Equal("", new Person("Roy Smith\nFax: 555-0199").GetPhonePersonBirthDate().Data);
+            Assert.Equal("12/05/1980", new Person("Roy Smith\nBirthday: 12/05/1980\nFax: 555-0199").GetPersonBirthDate().Data);
+            Assert.Equal("1980-05-12", new Person("Roy Smith\nBorn: 1980-05-12").GetPersonBirthDate().Data);
+            Assert.Equal("", new Person("Roy Smith\nFax: 555-0199").GetPersonBirthDate().Data);
         }
 
         [Fact]
@@ -60,8 +60,8 @@ namespace WindowsFormsApplication9
         [Fact]
         public void PostalCodeOnALineOfItsOwnIsFound()
         {
-            Assert.Equal("12345", new Person("Roy Smith\n12345\nroy.smith@example.com").GetPersonPostalCodeFromBlocK().Data);
-            Assert.Equal("", new Person("Roy Smith 12345 Main Street").GetPersonPostalCodeFromBlocK().Data);
+            Assert.Equal("12345", new Person("Roy Smith\n12345\nroy.smith@example.com").GetPersonPostalCodeFromBlock().Data);
+            Assert.Equal("", new Person("Roy Smith 12345 Main Street").GetPersonPostalCodeFromBlock().Data);
         }
     }
 }
