@@ -1,28 +1,28 @@
 namespace WindowsFormsApplication9
 {
     /// <summary>
-    /// Names one user-supplied pattern: RgNam becomes the column name of the result and RgExp is
-    /// run against the whole block.
+    /// Names one user-supplied pattern: ColumnName is the column of the result and Expression is run
+    /// against the whole block.
     /// </summary>
     class AdditionalRegexExpression
     {
         public AdditionalRegexExpression(string Name, string Regex, int NumberOfResults)
         {
-            RgNam = Name;
-            RgExp = Regex;
+            ColumnName = Name;
+            Expression = Regex;
             NumOfResults = NumberOfResults;
         }
-        private string rgexp;
-        public string RgExp
+        private string expression;
+        public string Expression
         {
-            get { return rgexp; }
-            set { rgexp = value; }
+            get { return expression; }
+            set { expression = value; }
         }
-        private string rgnam;
-        public string RgNam
+        private string columnName;
+        public string ColumnName
         {
-            get { return rgnam; }
-            set { rgnam = value; }
+            get { return columnName; }
+            set { columnName = value; }
         }
         /// <summary>
         /// Zero means take every match; a larger count is capped at the number of matches found.

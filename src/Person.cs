@@ -97,7 +97,7 @@ namespace WindowsFormsApplication9
         {
             return GetPersonFromBlock(new List<AdditionalRegexExpression>(), false);
         }
-        public List<PersonData> GetPersonFromBlock(List<AdditionalRegexExpression> AddationalRegex,bool EmailIsMainData)
+        public List<PersonData> GetPersonFromBlock(List<AdditionalRegexExpression> AdditionalRegex,bool EmailIsMainData)
         {
             PersonData FoundEmail = getEmailPersonFromBlock();
             // With EmailIsMainData a block without an address yields an empty list, so no row is
@@ -124,7 +124,7 @@ namespace WindowsFormsApplication9
             // same value.
             PersonData Job_Title = new PersonData(DataType.Job_Title, Business_State.Data);
             PersonData Department = GetPersonDepartment();
-            List<PersonData> NewData =GetAddationalData(AddationalRegex);
+            List<PersonData> NewData =GetAdditionalData(AdditionalRegex);
             List<PersonData> Result = new List<PersonData>();
             Result.AddRange(PersonNames);
             // Order of this list is the order of the output; the name entries come first and user
@@ -295,7 +295,7 @@ namespace WindowsFormsApplication9
                 return new PersonData(DataType.Birthday, "");
             return new PersonData(DataType.Birthday, mc[0].ToString());
         }
-        public List<PersonData> GetAddationalData(List<AdditionalRegexExpression> AdditionalRegex)
+        public List<PersonData> GetAdditionalData(List<AdditionalRegexExpression> AdditionalRegex)
         {
             List<PersonData> Result = new List<PersonData>();
             for (int i = 0; i < AdditionalRegex.Count; i++)
@@ -305,7 +305,7 @@ namespace WindowsFormsApplication9
                 try
                 {
 
-                    MatchCollection mc = Regex.Matches(DataBlock, AdditionalRegex[i].RgExp);
+                    MatchCollection mc = Regex.Matches(DataBlock, AdditionalRegex[i].Expression);
                     int NumberOfResults = 0;
                     if (AdditionalRegex[i].NumOfResults == 0)
                     {
@@ -320,7 +320,7 @@ namespace WindowsFormsApplication9
                     {
                         Data += (j > 0 ? ";" : "") + mc[j].Value;
                     }
-                    Result.Add(new PersonData(AdditionalRegex[i].RgNam, Data));
+                    Result.Add(new PersonData(AdditionalRegex[i].ColumnName, Data));
                 }
                 catch (Exception e)
                 {
