@@ -24,7 +24,7 @@ namespace WindowsFormsApplication9
             {
                 // Each pattern is anchored with ^ and $ and is tested against a single name part;
                 // the first pattern that matches decides, so order only matters for speed.
-                string[] Returnstr = {  "^[^S].*r[rv]e?y?$",
+                string[] Patterns = {  "^[^S].*r[rv]e?y?$",
 
 "^[^G].*v[ei]$",
 
@@ -61,14 +61,14 @@ namespace WindowsFormsApplication9
 
 "^[^BG](e[rst]|ha)[^il]*e$", 
                 };
-                return Returnstr;
+                return Patterns;
             }
         }
         public static string[] Female
         {
             get
             {
-                string[] Returnstr = { "^[ADFGIM][^r]*([bg]e[lr]|il|wn)$", 
+                string[] Patterns = { "^[ADFGIM][^r]*([bg]e[lr]|il|wn)$", 
 "^.*[aeiy]$", 
 "^All?[iy]((ss?)|z)on$", 
 "^.*een$", 
@@ -90,7 +90,7 @@ namespace WindowsFormsApplication9
 "^[EGILP][^eu]*i[ds]$", 
 "^[BHL].*i.*[rtxz]$", 
 "^[^GKSW].*(th|lv)(e[rt])?$", 							};
-                return Returnstr;
+                return Patterns;
             }
         }
         public static string name
