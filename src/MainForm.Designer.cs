@@ -388,7 +388,7 @@ namespace WindowsFormsApplication9
             this.RemoveradioButton.TabStop = true;
             this.RemoveradioButton.Text = "Remove";
             this.RemoveradioButton.UseVisualStyleBackColor = true;
-            this.RemoveradioButton.CheckedChanged += new System.EventHandler(this.RepradioButton_CheckedChanged);
+            this.RemoveradioButton.CheckedChanged += new System.EventHandler(this.RemoveradioButton_CheckedChanged);
             // 
             // RegexMixedExecutetextBox
             // 
@@ -405,7 +405,7 @@ namespace WindowsFormsApplication9
             this.TexttextBox.Size = new System.Drawing.Size(132, 20);
             this.TexttextBox.TabIndex = 12;
             this.TexttextBox.Tag = "You can Enter Regex any word will match will be removed";
-            this.TexttextBox.MouseHover += new System.EventHandler(this.RemovetextBox_MouseHover);
+            this.TexttextBox.MouseHover += new System.EventHandler(this.TexttextBox_MouseHover);
             // 
             // button4
             // 
@@ -434,7 +434,7 @@ namespace WindowsFormsApplication9
             this.MaximizeBox = false;
             this.Name = "MainForm";
             this.Text = "EmailsExtractor";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.groupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.EmailsdataGridView)).EndInit();
             this.groupBox2.ResumeLayout(false);

@@ -47,7 +47,7 @@ namespace WindowsFormsApplication9
         /// <summary>
         /// Set the Deafult Coloumns in the GridData in MainForm
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
 
             // The result grid starts with an empty table built from PersonData.DataColumns, so its
@@ -57,7 +57,7 @@ namespace WindowsFormsApplication9
             string[] ColumnsName = PersonData.DataColumns;
             for (int i = 0; i < ColumnsName.Length; i++)
             {
-                table.Columns.Add(ColumnsName[i].ToString());
+                table.Columns.Add(ColumnsName[i]);
             }
 
             this.EmailsdataGridView.DataSource = table;
@@ -80,9 +80,9 @@ namespace WindowsFormsApplication9
             RegexGroupscomboBox.Items.Clear();
             GroupsTables = new RegexDatabaseDataSetTableAdapters.RegexGroupsTableTableAdapter();
 
-            foreach (RegexDatabaseDataSet.RegexGroupsTableRow Naamm in GroupsTables.GetGroupsNames())
+            foreach (RegexDatabaseDataSet.RegexGroupsTableRow GroupRow in GroupsTables.GetGroupsNames())
             {
-                RegexGroupscomboBox.Items.Add(Naamm["groupname"]); 
+                RegexGroupscomboBox.Items.Add(GroupRow["groupname"]); 
             }
         }
 
@@ -91,13 +91,12 @@ namespace WindowsFormsApplication9
         /// <summary>
         /// Get the Id of Group in Drop combobox  
         /// </summary>
-        /// <param name="Nam">Name Of reg Group</param>
+        /// <param name="GroupName">Name Of reg Group</param>
         /// <returns></returns>
-        private int GetGroupId(string Nam)
+        private int GetGroupId(string GroupName)
         {
             GroupsTables = new RegexDatabaseDataSetTableAdapters.RegexGroupsTableTableAdapter();
-            int cuu = (int)GroupsTables.GetGroupID(Nam);
-            return cuu;
+            return (int)GroupsTables.GetGroupID(GroupName);
         }
 
         /// <summary>
@@ -107,8 +106,7 @@ namespace WindowsFormsApplication9
         private int GetMaxGroupID()
         {
             GroupsTables = new RegexDatabaseDataSetTableAdapters.RegexGroupsTableTableAdapter();
-            int cuu = (int)GroupsTables.GetMaxID();
-            return cuu;
+            return (int)GroupsTables.GetMaxID();
         }
 
 
@@ -187,9 +185,9 @@ namespace WindowsFormsApplication9
 
             for (int i = 0; i < Regex.Count; i++)
             {
-                DataRow Nw = table.NewRow();
-                Nw["Regex Expression"] = Regex[i];
-                table.Rows.Add(Nw);
+                DataRow RegexRow = table.NewRow();
+                RegexRow["Regex Expression"] = Regex[i];
+                table.Rows.Add(RegexRow);
             }
 
 
@@ -303,8 +301,7 @@ namespace WindowsFormsApplication9
                     // includes the empty strings Regex.Split yields between adjacent separators.
                     if (person_Text.Length > 20) //sugesst that bloks of text with length less than 20 not a data of people 
                     {
-                        Person a = new Person(person_Text);  // Extracat infromation for specific person from block of text 
-                        PeopleExtarcted.Add(a);
+                        PeopleExtarcted.Add(new Person(person_Text));  // Extracat infromation for specific person from block of text 
                     }
                 }
             }
@@ -325,34 +322,34 @@ namespace WindowsFormsApplication9
         private DataTable PeopleTable(List<Person> People, List<AdditionalRegexExpression> AdditionalRegex)
         {
             DataTable DataTableExtracted=new DataTable();
-            // This uses the same PersonData.DataColumns list as Form1_Load, so the headers built
+            // This uses the same PersonData.DataColumns list as MainForm_Load, so the headers built
             // below match the grid's columns.
             AddCoulmnsForPeopleTable(DataTableExtracted);
 
             for (int i = 0; i < People.Count; i++)
             {
                 DataRow CSVNewRow = DataTableExtracted.NewRow();
-                List<PersonData> pa =People[i].GetPersonFromBlock(AdditionalRegex, NoDataWithoutEmail);   // make the cells in row one by one . 
-                for (int j= 0 ; j < pa.Count();j++)
+                List<PersonData> PersonItems =People[i].GetPersonFromBlock(AdditionalRegex, NoDataWithoutEmail);   // make the cells in row one by one . 
+                for (int j= 0 ; j < PersonItems.Count();j++)
                 {
                     
-                    if(pa[j].dataType==null)
+                    if(PersonItems[j].dataType==null)
                         continue;
                     // Enum names use underscores, so Email_Address becomes "Email Address". The
                     // two renames below then match the "E-mail" spelling of the columns. A header
                     // that does not match any column name makes the indexer throw.
-                    String headerName = pa[j].dataType.ToString().Replace('_',' ');
+                    String headerName = PersonItems[j].dataType.Replace('_',' ');
                     if (headerName == "Email Address") headerName = "E-mail Address";
                     if (headerName == "Email Display Name") headerName = "E-mail Display Name";
                     // Several values for the same column are joined onto the existing cell text
                     // with a ";" between them. For example, "555" then "777" gives "555;777".
                     String tempAtributeofPerson =CSVNewRow[headerName].ToString();
-                    if (tempAtributeofPerson != "" && pa[j].Data != "") tempAtributeofPerson += ";";
-                    CSVNewRow[headerName] = tempAtributeofPerson +CleanString(pa[j].Data.ToString());  // appending keeps duplicated data of the same column 
+                    if (tempAtributeofPerson != "" && PersonItems[j].Data != "") tempAtributeofPerson += ";";
+                    CSVNewRow[headerName] = tempAtributeofPerson +CleanString(PersonItems[j].Data);  // appending keeps duplicated data of the same column 
                 }
                 // A person whose GetPersonFromBlock returns no items gets no row. A person whose
                 // items all have a null dataType still gets an empty row.
-                if (pa.Count > 0 )  
+                if (PersonItems.Count > 0 )  
                     DataTableExtracted.Rows.Add(CSVNewRow);   // adding the row to the Yahoo table 
             }
 
@@ -376,7 +373,7 @@ namespace WindowsFormsApplication9
             string[] ColumnsName = PersonData.DataColumns;
             for (int i = 0; i < ColumnsName.Length; i++)
             {
-                PeopleTable.Columns.Add(ColumnsName[i].ToString());
+                PeopleTable.Columns.Add(ColumnsName[i]);
             }
         }
 
@@ -401,7 +398,6 @@ namespace WindowsFormsApplication9
             string RegexToSplit = @"(\n){2,}(\w)*?";
             // The user's splitting regex is only used while the "Sepecific Regex" option has
             // enabled the text box and the box is not empty.
-            if (BlockSplitingText.Enabled && BlockSplitingText.Text.Length > 0   ) RegexToSplit = BlockSplitingText.Text;
             if (BlockSplitingText.Enabled && BlockSplitingText.Text.Length > 0  ) RegexToSplit = BlockSplitingText.Text;
             List<Person> PeopleExtracted = GetPeopleFromBlock(SomeData, RegexToSplit);   // in case Spliting option is empty
             // The extraction rules are read from the regex grid at search time, so unsaved edits
@@ -483,7 +479,7 @@ namespace WindowsFormsApplication9
             // A new group gets the current highest id plus one, cast to byte. Ids above 255 wrap
             // around in the cast. The regex rows are written under that id before the group row
             // itself is inserted.
-            int MaxID = (int)GetMaxGroupID();
+            int MaxID = GetMaxGroupID();
             RegexTable = new RegexDatabaseDataSetTableAdapters.RegexExpressionsTableTableAdapter();
             // Saving stops at the first row with an empty regex cell.
             for (int i = 0; i < MyGridView.Rows.Count && MyGridView[0, i].Value != null; i++)
@@ -518,14 +514,14 @@ namespace WindowsFormsApplication9
         }
 
 
-        private void loadNewRegexGroup(string GroupNam)
+        private void loadNewRegexGroup(string GroupName)
         {
             // Loading the regex from database 
             
             this.RegexDataGridView.Columns.Clear();
-            // The group id comes from the combo box selection, not from the GroupNam argument.
+            // The group id comes from the combo box selection, not from the GroupName argument.
             int GroupId = GetGroupId(RegexGroupscomboBox.SelectedItem.ToString()); //get the id of the combox 
-            List<string> RegexExps = RegexExp(GroupId);
+            List<string> RegexExps = GetGroupRegexes(GroupId);
             RegexDataGridView.DataSource = null;
             RegexDataGridView.Refresh();
             LoadRegexGridView(RegexExps);
@@ -536,14 +532,14 @@ namespace WindowsFormsApplication9
         /// </summary>
         /// <param name="IDGroups"></param>
         /// <returns></returns>
-        private List<string > RegexExp(int IDGroups)
+        private List<string > GetGroupRegexes(int IDGroups)
         {
             RegexTable = new RegexDatabaseDataSetTableAdapters.RegexExpressionsTableTableAdapter();
             List<string> RegexExp = new List<string>();
             // The group id is passed as a byte, which matches how SaveToDataBase stores it.
-            foreach (RegexDatabaseDataSet.RegexExpressionsTableRow  mm in  RegexTable.GetRegexByGroupID((byte)IDGroups))
+            foreach (RegexDatabaseDataSet.RegexExpressionsTableRow  RegexRow in  RegexTable.GetRegexByGroupID((byte)IDGroups))
             {
-                RegexExp.Add((string)mm["RegexExp"]);
+                RegexExp.Add((string)RegexRow["RegexExp"]);
             }
             return RegexExp;
 
@@ -605,14 +601,14 @@ namespace WindowsFormsApplication9
 
         // Orders on mixed text 
 
-        private void RemovetextBox_MouseHover(object sender, EventArgs e)
+        private void TexttextBox_MouseHover(object sender, EventArgs e)
         {
         }
 
 
 
         // change the menu display 
-        private void RepradioButton_CheckedChanged(object sender, EventArgs e)
+        private void RemoveradioButton_CheckedChanged(object sender, EventArgs e)
         {
             // Remove needs only the regex, so the text box and the before/after choice are
             // disabled.
@@ -660,11 +656,11 @@ namespace WindowsFormsApplication9
                     MatchCollection Matchedtexts = Regex.Matches(MixedEmailSRichtextBox.Text, RegexMixedExecutetextBox.Text);
                     for (int i = Matchedtexts.Count - 1; i >= 0; i--)
                     {
-                        string TEMP = "";
-                        if (BeforeradioButton.Checked) TEMP = TexttextBox.Text + Matchedtexts[i].Value.ToString();
-                        if (AfterradioButton.Checked) TEMP = Matchedtexts[i].Value.ToString() + TexttextBox.Text;
+                        string NewText = "";
+                        if (BeforeradioButton.Checked) NewText = TexttextBox.Text + Matchedtexts[i].Value;
+                        if (AfterradioButton.Checked) NewText = Matchedtexts[i].Value + TexttextBox.Text;
                         if (BeforeradioButton.Checked || AfterradioButton.Checked)
-                            MixedEmailSRichtextBox.Text = MixedEmailSRichtextBox.Text.Remove(Matchedtexts[i].Index, Matchedtexts[i].Length).Insert(Matchedtexts[i].Index, TEMP);
+                            MixedEmailSRichtextBox.Text = MixedEmailSRichtextBox.Text.Remove(Matchedtexts[i].Index, Matchedtexts[i].Length).Insert(Matchedtexts[i].Index, NewText);
                         else MessageBox.Show("please select if the addition text will be before or after");
                     }
                     return;
